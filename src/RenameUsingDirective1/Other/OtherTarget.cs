@@ -1,0 +1,11 @@
+namespace Refactoring.RenameUsingDirective1.Other
+{
+	/// <summary>
+	/// Reached from Startup through the alias R.
+	/// </summary>
+	class OtherTarget
+	{
+		void Execute()
+		{}
+	}
+}
